@@ -7,6 +7,7 @@ public class SpecialCards5 : MonoBehaviour
 {
     
 public static int IXBERO;
+public static int SCHABMEISTER;
 public GameObject IXBEROHave;
 public GameObject haveError;
 public GameObject NotEnoughMoney;

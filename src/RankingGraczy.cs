@@ -1,0 +1,10 @@
+using UnityEngine;
+
+[System.Serializable]
+public class RankingGraczy : MonoBehaviour
+{
+	
+	public static int UnlockRanking;
+	
+	public static int RankingSended;
+}
