@@ -426,7 +426,7 @@ public class GoldPackSystem : MonoBehaviour {
 			
 		}
 
-		if (RandomNumbers == 440) {
+		if (RandomNumbers == 44) {
 			
 			PackOpenPlayerHasBeenInPack.SetActive (true);
 			LewandowskiTOTG.SetActive (true);
