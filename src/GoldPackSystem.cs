@@ -98,7 +98,7 @@ public class GoldPackSystem : MonoBehaviour {
 	public virtual void  Start (){
 		// This restores the counter and the saved flag. The saved flag alone decides whether the
 		// pack objects reappear when the scene loads.
-		PackBuyedGold = PlayerPrefs.GetInt ("PackBuyedGold");
+		PackBuyedGold = PlayerPrefs.GetInt ("PackGoldSave");
 		PackGoldSave = PlayerPrefs.GetInt ("PackGoldSave");
 		// A flag value of 1 means a bought pack was neither sold nor opened before the scene last
 		// closed.

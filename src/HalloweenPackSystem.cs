@@ -82,7 +82,7 @@ public class HalloweenPackSystem : MonoBehaviour {
 	public virtual void  Start (){
 		// The counter and the saved flag are read separately. Only the saved flag controls whether
 		// the pack object is shown.
-		PackBuyedHalloween = PlayerPrefs.GetInt ("PackBuyedHalloween");
+		PackBuyedHalloween = PlayerPrefs.GetInt ("PackHalloweenSave");
 		PackHalloweenSave = PlayerPrefs.GetInt ("PackHalloweenSave");
 		if (PackHalloweenSave == 1)
 			

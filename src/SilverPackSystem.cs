@@ -55,7 +55,7 @@ public class SilverPackSystem : MonoBehaviour {
 	public virtual void  Start (){
 		// The counter and the saved flag are restored. A flag of 1 shows both the pack and its
 		// quick-open object.
-		PackBuyed = PlayerPrefs.GetInt ("PackBuyed");
+		PackBuyed = PlayerPrefs.GetInt ("PackSilverSave");
 		PackSilverSave = PlayerPrefs.GetInt ("PackSilverSave");
 		if (PackSilverSave == 1){
 			

@@ -36,10 +36,9 @@ public class XmasPackSystem : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		// PackBuyedXmas is read from a key that nothing in this class writes, while purchases save
-		// only PackXmasSave. After a reload the guard against a second purchase may therefore not
-		// see an earlier one.
-		PackBuyedXmas = PlayerPrefs.GetInt( "PackBuyedXmas" );
+		// A held pack is read back from the key that a purchase saves, so the guard against a second
+		// purchase still sees it after a reload.
+		PackBuyedXmas = PlayerPrefs.GetInt( "PackXmasSave" );
 		PackXmasSave = PlayerPrefs.GetInt( "PackXmasSave" );
 		if ( PackXmasSave == 1 )
 		{
