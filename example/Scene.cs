@@ -13,10 +13,10 @@ public class Scene
 {
 	const BindingFlags Methods = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-	public List<MonoBehaviour> components;
+	List<MonoBehaviour> components;
 
 	/// <summary>Every GameObject, Text and InputField of the scene, by Class.field.</summary>
-	public Dictionary<string, object> objects;
+	Dictionary<string, object> objects;
 
 	public Scene()
 	{
