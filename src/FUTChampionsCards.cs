@@ -45,7 +45,7 @@ public class FUTChampionsCards : MonoBehaviour
 	{
 		if(manotas1FUTChampions == 1){haveError.SetActive(true);}
 		if(manotas1FUTChampions == 0){
-			if(CardsFunction.coins <= 500000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 500000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 500000){
 				CardsFunction.coins -= 500000;
 				manotas1FUTChampions = 1;

@@ -56,7 +56,7 @@ public class Inform2 : MonoBehaviour
 	{
 		if(RonaldoTOTW1 == 1){haveError.SetActive(true);}
 		if(RonaldoTOTW1 == 0){
-			if(CardsFunction.coins <= 13000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 13000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 13000000){
 				CardsFunction.coins -= 13000000;
 				RonaldoTOTW1 = 1;
@@ -101,7 +101,7 @@ public class Inform2 : MonoBehaviour
 	{
 		if(donnarummaTOTW6 == 1){haveError.SetActive(true);}
 		if(donnarummaTOTW6 == 0){
-			if(CardsFunction.coins <= 4000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 4000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 4000000){
 				CardsFunction.coins -= 4000000;
 				donnarummaTOTW6 = 1;
@@ -140,7 +140,7 @@ public class Inform2 : MonoBehaviour
 	{
 		if(grosickiTOTW6 == 1){haveError.SetActive(true);}
 		if(grosickiTOTW6 == 0){
-			if(CardsFunction.coins <= 4000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 4000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 4000000){
 				CardsFunction.coins -= 4000000;
 				grosickiTOTW6 = 1;
@@ -182,7 +182,7 @@ public class Inform2 : MonoBehaviour
 	{
 		if(sanchez1TOTW7 == 1){haveError.SetActive(true);}
 		if(sanchez1TOTW7 == 0){
-			if(CardsFunction.points <= 200){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.points < 200){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.points >= 200){
 				CardsFunction.points -= 200;
 				sanchez1TOTW7 = 1;

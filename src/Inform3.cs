@@ -53,7 +53,7 @@ public class Inform3 : MonoBehaviour
 	{
 		if(aubameyangTOTW8 == 1){haveError.SetActive(true);}
 		if(aubameyangTOTW8 == 0){
-			if(CardsFunction.coins <= 5000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 5000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 5000000){
 				CardsFunction.coins -= 5000000;
 				aubameyangTOTW8 = 1;
@@ -96,7 +96,7 @@ public class Inform3 : MonoBehaviour
 	{
 		if(baleTOTW8 == 1){haveError.SetActive(true);}
 		if(baleTOTW8 == 0){
-			if(CardsFunction.coins <= 4000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 4000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 4000000){
 				CardsFunction.coins -= 4000000;
 				baleTOTW8 = 1;
@@ -137,7 +137,7 @@ public class Inform3 : MonoBehaviour
 	{
 		if(quaresmaTOTW9 == 1){haveError.SetActive(true);}
 		if(quaresmaTOTW9 == 0){
-			if(CardsFunction.coins <= 5000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 5000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 5000000){
 				CardsFunction.coins -= 5000000;
 				quaresmaTOTW9 = 1;
@@ -182,7 +182,7 @@ public class Inform3 : MonoBehaviour
 	{
 		if(NeymarTOTW9 == 1){haveError.SetActive(true);}
 		if(NeymarTOTW9 == 0){
-			if(CardsFunction.points <= 200){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.points < 200){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.points >= 200){
 				CardsFunction.points -= 200;
 				NeymarTOTW9 = 1;

@@ -35,7 +35,7 @@ public class Inform4 : MonoBehaviour
 	{
 		if(ronaldoTOTW10 == 1){haveError.SetActive(true);}
 		if(ronaldoTOTW10 == 0){
-			if(CardsFunction.points <= 400){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.points < 400){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.points >= 400){
 				CardsFunction.points -= 400;
 				ronaldoTOTW10 = 1;

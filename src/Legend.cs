@@ -56,7 +56,7 @@ public class Legend : MonoBehaviour
 	{
 		if(Pele1 == 1){haveError.SetActive(true);}
 		if(Pele1 == 0){
-			if(CardsFunction.coins <= 20000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 20000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 20000000){
 				CardsFunction.coins -= 20000000;
 				Pele1 = 1;
@@ -104,7 +104,7 @@ public class Legend : MonoBehaviour
 	{
 		if(GiggsLegend == 1){haveError.SetActive(true);}
 		if(GiggsLegend == 0){
-			if(CardsFunction.coins <= 15000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 15000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 15000000){
 				CardsFunction.coins -= 15000000;
 				GiggsLegend = 1;
@@ -147,7 +147,7 @@ public class Legend : MonoBehaviour
 	{
 		if(PuyolLegend == 1){haveError.SetActive(true);}
 		if(PuyolLegend == 0){
-			if(CardsFunction.coins <= 18000000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 18000000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 18000000){
 				CardsFunction.coins -= 18000000;
 				PuyolLegend = 1;
@@ -193,7 +193,7 @@ public class Legend : MonoBehaviour
 	{
 		if(DelPieroLegend == 1){haveError.SetActive(true);}
 		if(DelPieroLegend == 0){
-			if(CardsFunction.coins <= 18200000){NotEnoughMoney.SetActive(true);}
+			if(CardsFunction.coins < 18200000){NotEnoughMoney.SetActive(true);}
 			if(CardsFunction.coins >= 18200000){
 				CardsFunction.coins -= 18200000;
 				DelPieroLegend = 1;

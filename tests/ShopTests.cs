@@ -102,6 +102,7 @@ public class ShopTests : SceneTest
 	[Theory]
 	[InlineData("CardsFunction.buksa1Buy", "coins", 1500, "buksa1", "CardsFunction.NotEnoughMoney")]
 	[InlineData("SpecialCards1.mivarix1Buy", "points", 100, "mivarix1", "SpecialCards1.NotEnoughMoney")]
+	[InlineData("Inform4.ronaldoTOTW10Buy", "points", 400, "ronaldoTOTW10", "Inform4.NotEnoughMoney")]
 	[InlineData("CardBoost.BuyGoldBoost", "coins", 5000, "BoostGoldHave", "CardBoost.NotEnoughMoney1")]
 	[InlineData("GoldPackSystem.GoldPackBuyForPoints", "points", 200, "PackGoldSave", "GoldPackSystem.NotEnoughMoney")]
 	public void PriceExactlyMetBuysAndOneShortDoesNot(string button, string currency, int price, string key, string notEnough)
