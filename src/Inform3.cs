@@ -147,14 +147,11 @@ public class Inform3 : MonoBehaviour
 		}
 	}
 
-	/// <summary>
-	/// The id written here is 2008, the same value that aubameyangTOTW8Select writes.
-	/// </summary>
 	public virtual void  quaresmaTOTW9Select ()
 	{
 		if(quaresmaTOTW9 == 1)
 		{
-			PlayerDatabase.CardSelect = 2008;
+			PlayerDatabase.CardSelect = 2011;
 			PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
 		}
 	}
@@ -192,14 +189,11 @@ public class Inform3 : MonoBehaviour
 		}
 	}
 
-	/// <summary>
-	/// The id written here is 2009, the same value that baleTOTW8Select writes.
-	/// </summary>
 	public virtual void  NeymarTOTW9Select ()
 	{
 		if(NeymarTOTW9 == 1)
 		{
-			PlayerDatabase.CardSelect = 2009;
+			PlayerDatabase.CardSelect = 2012;
 			PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
 		}
 	}

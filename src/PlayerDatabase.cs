@@ -545,7 +545,7 @@ public class PlayerDatabase : MonoBehaviour
             CardsFunction.overall = 80;
             PlayerPrefs.SetInt("overall", CardsFunction.overall);
         }
-        // Each code from this range up to 2010 pairs one card object with one rating. When adding
+        // Each code from this range pairs one card object with one rating. When adding
         // a card here, pick a code that no other branch already uses.
         if (CardSelect == 2000)
         {
@@ -607,13 +607,13 @@ public class PlayerDatabase : MonoBehaviour
             CardsFunction.overall = 91;
             PlayerPrefs.SetInt("overall", CardsFunction.overall);
         }
-        if (CardSelect == 2008)
+        if (CardSelect == 2011)
         {
             quaresmaTOTW9Cards.SetActive(true);
             CardsFunction.overall = 85;
             PlayerPrefs.SetInt("overall", CardsFunction.overall);
         }
-        if (CardSelect == 2009)
+        if (CardSelect == 2012)
         {
             NeymarTOTW9Cards.SetActive(true);
             CardsFunction.overall = 93;

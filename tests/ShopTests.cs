@@ -46,7 +46,7 @@ public class ShopTests : SceneTest
 	[InlineData("SpecialCards4", "", "messiTOTY", "points", 100, 20002, 10000)]
 	[InlineData("SpecialCards5", "", "IXBERO", "points", 999, 20005, 0)]
 	[InlineData("Inform2", "", "sanchez1TOTW7", "points", 200, 2007, 4000000)]
-	[InlineData("Inform3", "", "NeymarTOTW9", "points", 200, 2009, 4000000)]
+	[InlineData("Inform3", "", "NeymarTOTW9", "points", 200, 2012, 4000000)]
 	[InlineData("Inform4", "", "ronaldoTOTW10", "points", 400, 2010, 1000000)]
 	[InlineData("Legend", "", "Pele1", "coins", 20000000, 6000, 20000000)]
 	[InlineData("FUTChampionsCards", "", "manotas1FUTChampions", "coins", 500000, 1000, 500000)]
