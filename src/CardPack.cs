@@ -103,7 +103,7 @@ if(CardsFunction.coins < 100000) NotEnoughMoney.SetActive(true);
     Inform1.Cetnarski1Inform1 = 1;
     PlayerPrefs.SetInt("Cetnarski1Inform1",Inform1.Cetnarski1Inform1);
     CetnarskiInform1.SetActive(true);
-    ColcloughInform1.SetActive(true);
+    BalotelliInform1.SetActive(true);
     NagaiInform1.SetActive(true);
 
 }

@@ -82,6 +82,10 @@ public class PackAndBoostTests : SceneTest
 		Assert.True(On("CardPack." + pack));
 		foreach (var card in new[] { card1, card2, card3 })
 			Assert.Equal(1, PlayerPrefs.GetInt(card));
+		// Only the TOTW pack shows inform cards: the three it gives.
+		foreach (var shown in new[] { "BalotelliInform1", "CetnarskiInform1", "NagaiInform1" })
+			Assert.Equal(button == "TOTWPackOpen", On("CardPack." + shown));
+		Assert.False(On("CardPack.ColcloughInform1"));
 	}
 
 	[Theory]
