@@ -63,7 +63,7 @@ if(CardsFunction.coins < 8000) NotEnoughMoney.SetActive(true);
     Spain.Garcia1 = 1;
     PlayerPrefs.SetInt("Garcia1",Spain.Garcia1);
     Portugal.silva1 = 1;
-    PlayerPrefs.SetInt("silva1",Portugal.silva1);
+    PlayerPrefs.SetInt("POR_silva1",Portugal.silva1);
     Germany.kimmich1 =1;
     PlayerPrefs.SetInt("kimmich1",Germany.kimmich1);
 

@@ -33,7 +33,7 @@ public int PackChampionsSave;
 
 
 public void Start () {
-PackBuyedChampions = PlayerPrefs.GetInt("PackBuyedChampions");
+PackBuyedChampions = PlayerPrefs.GetInt("PackChampionsSave");
 PackChampionsSave = PlayerPrefs.GetInt("PackChampionsSave");
 if(PackChampionsSave==1) ChampionsPack.SetActive(true);
 }
@@ -46,30 +46,36 @@ public void RestartScene () {
   Application.LoadLevel(Application.loadedLevel);
 }
 
+// The pack is the prize of a won champions match, so it is given once for each win.
 public void ChampionsPackBuy () {
-  ChampionsPack.SetActive(true);
-  PackBuyedChampions = 1;
-  PackChampionsSave = 1;
-  PlayerPrefs.SetInt("PackChampionsSave",PackChampionsSave);
-  if(PackBuyedChampions == 1) CannotBuyPack.SetActive(true);
+  if(PlayerPrefs.GetInt("PackWonChampions") == 1){
+    ChampionsPack.SetActive(true);
+    PackBuyedChampions = 1;
+    PackChampionsSave = 1;
+    PlayerPrefs.SetInt("PackChampionsSave",PackChampionsSave);
+    PlayerPrefs.SetInt("PackWonChampions",0);
+  }
+  else CannotBuyPack.SetActive(true);
 }
 
 public void ChampionsPackSell () {
-  CardsFunction.coins += 30000;
-  ChampionsPack.SetActive(false);
-  PackBuyedChampions = 0;
-  PackChampionsSave = 0;
-  PlayerPrefs.SetInt("PackChampionsSave",PackChampionsSave);
+  if(PackBuyedChampions == 1){
+    CardsFunction.coins += 30000;
+    ChampionsPack.SetActive(false);
+    PackBuyedChampions = 0;
+    PackChampionsSave = 0;
+    PlayerPrefs.SetInt("PackChampionsSave",PackChampionsSave);
+  }
 }
 
 public void ChampionsPackOpen () {
-  RandomNumbers = UnityEngine.Random.Range(0,11);
+  RandomNumbers = UnityEngine.Random.Range(0,12);
   PackBuyedChampions = 0;
   ChampionsPack.SetActive(false);
   PackChampionsSave = 0;
   PlayerPrefs.SetInt("PackChampionsSave",PackChampionsSave);
 
-  if(RandomNumbers >= 0) PackOpenNotPlayerInPack.SetActive(true);
+  if(RandomNumbers == 0) PackOpenNotPlayerInPack.SetActive(true);
 
   if(RandomNumbers == 1){
     PackOpenPlayerHasBeenInPack.SetActive(true);
@@ -133,14 +139,14 @@ public void ChampionsPackOpen () {
     Inform2.RonaldoTOTW1= 1;
     PlayerPrefs.SetInt("RonaldoTOTW1",Inform2.RonaldoTOTW1);
   }
-  if(RandomNumbers == 9){
+  if(RandomNumbers == 10){
     PackOpenPlayerHasBeenInPack.SetActive(true);
     grosickiTOTW6.SetActive(true);
     Inform2.grosickiTOTW6= 1;
     PlayerPrefs.SetInt("grosickiTOTW6",Inform2.grosickiTOTW6);
   }
 
-  if(RandomNumbers == 9){
+  if(RandomNumbers == 11){
     PackOpenPlayerHasBeenInPack.SetActive(true);
     ColcloughInform1.SetActive(true);
     SpecialCards1.ColcloughInform1= 1;

@@ -126,6 +126,7 @@ public void GetBonus () {
             CardsFunction.coins += 100000;
             PlayerPrefs.SetInt("coins",CardsFunction.coins);
             CardsFunction.points += 300;
+            PlayerPrefs.SetInt("points",CardsFunction.points);
             CodeUsedCompetition1 = 1;
             PlayerPrefs.SetInt("CodeUsedCompetition1",CodeUsedCompetition1);
             }

@@ -45,9 +45,8 @@ public class DataLoading : MonoBehaviour
 		Italy.totti1 = PlayerPrefs.GetInt("totti1", 0);
 		Portugal.ronaldo1 = PlayerPrefs.GetInt("ronaldo1", 0);
 		Portugal.vilhete1 = PlayerPrefs.GetInt("vilhete1", 0);
-		// This reads the same "silva1" key as Brazil.silva1, so Portugal.silva1 and Brazil.silva1
-		// always end up with the same stored value.
-		Portugal.silva1 = PlayerPrefs.GetInt("silva1", 0);
+		// Portugal.silva1 has a key of its own, apart from Brazil.silva1's "silva1".
+		Portugal.silva1 = PlayerPrefs.GetInt("POR_silva1", 0);
 		Portugal.quaresma1 = PlayerPrefs.GetInt("quaresma1", 0);
 		// PlayerPrefs keys are case-sensitive. The Spain keys start with a capital letter, so code
 		// that saves these values must use the same spelling.
@@ -103,9 +102,7 @@ public class DataLoading : MonoBehaviour
 		Italy.totti1 = PlayerPrefs.GetInt("totti1");
 		Portugal.ronaldo1 = PlayerPrefs.GetInt("ronaldo1");
 		Portugal.vilhete1 = PlayerPrefs.GetInt("vilhete1");
-		// Same shared "silva1" key as Brazil.silva1 above, so a save for either player changes
-		// both.
-		Portugal.silva1 = PlayerPrefs.GetInt("silva1");
+		Portugal.silva1 = PlayerPrefs.GetInt("POR_silva1");
 		Portugal.quaresma1 = PlayerPrefs.GetInt("quaresma1");
 		Spain.Iniesta1 = PlayerPrefs.GetInt("Iniesta1");
 		Spain.Nunez1 = PlayerPrefs.GetInt("Nunez1");

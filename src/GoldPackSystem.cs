@@ -151,8 +151,7 @@ public class GoldPackSystem : MonoBehaviour {
 
 			}
 		}
-
-		if (PackBuyedGold == 1)
+		else if (PackBuyedGold == 1)
 			CannotBuyPack.SetActive (true);
 
 	}
@@ -174,20 +173,23 @@ public class GoldPackSystem : MonoBehaviour {
 		
 			}
 		}
-
-		if (PackBuyedGold == 1)
+		else if (PackBuyedGold == 1)
 			CannotBuyPack.SetActive (true);
 			} 
 	/// <summary>
-	/// Credits 40000 coins and clears the saved flag, so the pack does not reappear after a reload.
+	/// Credits 40000 coins for a held pack and clears the saved flag, so the pack does not reappear
+	/// after a reload.
 	/// </summary>
 	public virtual void  GoldPackSell (){
 
+		if (PackBuyedGold == 1) {
 			CardsFunction.coins += 40000;
 			GoldPack.SetActive (false);
 			PackBuyedGold = 0;
 			PackGoldSave = 0;
 			PlayerPrefs.SetInt ("PackGoldSave", PackGoldSave);
+			QuickGoldPack.SetActive (false);
+		}
 
 	}	
 	/// <summary>
@@ -370,7 +372,7 @@ public class GoldPackSystem : MonoBehaviour {
 			Portugal.quaresma1 = 1;
 			PlayerPrefs.SetInt ("quaresma1", Portugal.quaresma1);
 		}
-		if (RandomNumbers == 46) {
+		if (RandomNumbers == 49) {
 			
 			PackOpenPlayerHasBeenInPack.SetActive (true);
 			ronaldo1.SetActive (true);

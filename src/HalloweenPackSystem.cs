@@ -80,8 +80,8 @@ public class HalloweenPackSystem : MonoBehaviour {
 
 	// Use this for initialization
 	public virtual void  Start (){
-		// The counter and the saved flag are read separately. Only the saved flag controls whether
-		// the pack object is shown.
+		// The counter and the saved flag are both read from the key that a purchase saves. Only the
+		// saved flag controls whether the pack object is shown.
 		PackBuyedHalloween = PlayerPrefs.GetInt ("PackHalloweenSave");
 		PackHalloweenSave = PlayerPrefs.GetInt ("PackHalloweenSave");
 		if (PackHalloweenSave == 1)
@@ -123,21 +123,22 @@ public class HalloweenPackSystem : MonoBehaviour {
 			
 			}
 		}
-
-		if (PackBuyedHalloween == 1)
+		else if (PackBuyedHalloween == 1)
 			CannotBuyPack.SetActive (true);
 	}
 	/// <summary>
-	/// Refunds the full 30000 coins and clears the saved flag so the pack stays hidden after a
-	/// reload.
+	/// Refunds the full 30000 coins for a held pack and clears the saved flag so the pack stays
+	/// hidden after a reload.
 	/// </summary>
 	public virtual void  HalloweenPackSell (){
 
+		if (PackBuyedHalloween == 1) {
 			CardsFunction.coins += 30000;
 			HalloweenPack.SetActive (false);
 			PackBuyedHalloween = 0;
 			PackHalloweenSave = 0;
 			PlayerPrefs.SetInt ("PackHalloweenSave", PackHalloweenSave);
+		}
 	}	
 	
 	

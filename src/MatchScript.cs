@@ -190,6 +190,7 @@ public void PlayFUTChampions () {
         PlayerPrefs.SetInt("YourEXP",RankSystem.YourEXP);
 
         ChampionsPackGET.SetActive(true);
+        PlayerPrefs.SetInt("PackWonChampions",1);
         CardsFunction.coins += 1000;
         CardsFunction.points -=50;
         ProfileStats.wons += 1;

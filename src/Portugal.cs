@@ -41,7 +41,7 @@ public class Portugal : MonoBehaviour {
 	public virtual void Start() {
 		ronaldo1 = PlayerPrefs.GetInt("ronaldo1");
 		vilhete1 = PlayerPrefs.GetInt("vilhete1");
-		silva1 = PlayerPrefs.GetInt("silva1");
+		silva1 = PlayerPrefs.GetInt("POR_silva1");
 		quaresma1 = PlayerPrefs.GetInt("quaresma1");
 		if (ronaldo1 == 1) {
 			ronaldo1Have.SetActive(true);
@@ -107,8 +107,7 @@ public class Portugal : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Refunds 900, then clears the selection and overall even if a different card was picked. Only
-	/// overall is saved; "CardSelect" in PlayerPrefs keeps its old value.
+	/// Refunds 900, then, if this card was picked, clears the selection and overall and saves both.
 	/// </summary>
 	public virtual void Por_vilhete1Sell() {
 		if (vilhete1 == 1) {
@@ -117,9 +116,12 @@ public class Portugal : MonoBehaviour {
 			CardsFunction.coins += 900;
 			vilhete1Have.SetActive(false);
 			vilhete1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 21) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -130,7 +132,7 @@ public class Portugal : MonoBehaviour {
 			if (CardsFunction.coins >= 3000) {
 				CardsFunction.coins -= 3000;
 				silva1 = 1;
-				PlayerPrefs.SetInt("silva1", silva1);
+				PlayerPrefs.SetInt("POR_silva1", silva1);
 				silva1Have.SetActive(true);
 				silva1NoHave.SetActive(false);
 			}
@@ -147,13 +149,16 @@ public class Portugal : MonoBehaviour {
 	public virtual void Por_silva1Sell() {
 		if (silva1 == 1) {
 			silva1 = 0;
-			PlayerPrefs.SetInt("silva1", silva1);
+			PlayerPrefs.SetInt("POR_silva1", silva1);
 			CardsFunction.coins += 3000;
 			silva1Have.SetActive(false);
 			silva1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 22) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -185,9 +190,12 @@ public class Portugal : MonoBehaviour {
 			CardsFunction.coins += 85000;
 			quaresma1Have.SetActive(false);
 			quaresma1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 23) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -215,8 +223,8 @@ public class Portugal : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Like the other sells, this resets CardSelect and overall and saves the flag and overall
-	/// only.
+	/// Like the other sells, this saves the flag and, if this card was selected, resets and saves
+	/// CardSelect and overall.
 	/// </summary>
 	public virtual void Por_ronaldo1Sell() {
 		if (ronaldo1 == 1) {
@@ -226,9 +234,12 @@ public class Portugal : MonoBehaviour {
 			CardsFunction.coins += 1000000;
 			ronaldo1Have.SetActive(false);
 			ronaldo1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 24) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 }

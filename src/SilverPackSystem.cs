@@ -100,8 +100,7 @@ public class SilverPackSystem : MonoBehaviour {
 				
 			}
 		}
-		
-		if (PackBuyed == 1)
+		else if (PackBuyed == 1)
 			CannotBuyPack.SetActive (true);
 	}
 	/// <summary>
@@ -121,20 +120,22 @@ public class SilverPackSystem : MonoBehaviour {
 				
 			}
 		}
-		
-		if (PackBuyed == 1)
+		else if (PackBuyed == 1)
 			CannotBuyPack.SetActive (true);
 	} 
 	/// <summary>
-	/// Refunds exactly the 10000-coin price and clears the saved flag.
+	/// Refunds exactly the 10000-coin price for a held pack and clears the saved flag.
 	/// </summary>
 	public virtual void  SilverPackSell (){
 		
-		CardsFunction.coins += 10000;
-		SilverPack.SetActive (false);
-		PackBuyed = 0;
-		PackSilverSave = 0;
-		PlayerPrefs.SetInt ("PackSilverSave", PackSilverSave);
+		if (PackBuyed == 1) {
+			CardsFunction.coins += 10000;
+			SilverPack.SetActive (false);
+			PackBuyed = 0;
+			PackSilverSave = 0;
+			PlayerPrefs.SetInt ("PackSilverSave", PackSilverSave);
+			QuicOpenSilverPack.SetActive (false);
+		}
 	}	
 	/// <summary>
 	/// Draws 0 to 24. The pack, its quick-open object and the saved flag are all cleared before the
@@ -236,7 +237,7 @@ public class SilverPackSystem : MonoBehaviour {
 			POR_silva1.SetActive (true);
 			
 			Portugal.silva1 = 1;
-			PlayerPrefs.SetInt ("silva1", Portugal.silva1);
+			PlayerPrefs.SetInt ("POR_silva1", Portugal.silva1);
 		}
 		if (RandomNumbers == 18) {
 			

@@ -100,13 +100,16 @@ public class XmasPackSystem : MonoBehaviour
 	public virtual void XmasPackSell()
 	{
 		
-		// Selling pays 40000 coins without checking that a pack is owned, and a coin purchase
-		// costs 30000.
-		CardsFunction.coins += 40000;
-		XmasPack.SetActive( false );
-		PackBuyedXmas = 0;
-		PackXmasSave = 0;
-		PlayerPrefs.SetInt( "PackXmasSave", PackXmasSave );
+		// Selling a held pack pays 40000 coins, and a coin purchase costs 30000.
+		if ( PackBuyedXmas == 1 )
+		{
+			CardsFunction.coins += 40000;
+			XmasPack.SetActive( false );
+			PackBuyedXmas = 0;
+			PackXmasSave = 0;
+			PlayerPrefs.SetInt( "PackXmasSave", PackXmasSave );
+			QuickXmasPack.SetActive( false );
+		}
 	}
 	
 	public virtual void XmasPackOpen()

@@ -71,7 +71,7 @@ public class PackAndBoostTests : SceneTest
 	}
 
 	[Theory]
-	[InlineData("SilverPackOpen", 8000, "SilverPack", "Garcia1", "silva1", "kimmich1")]
+	[InlineData("SilverPackOpen", 8000, "SilverPack", "Garcia1", "POR_silva1", "kimmich1")]
 	[InlineData("GoldPackOpen", 80000, "GoldPack", "milik1", "rooney1", "aguero1")]
 	[InlineData("TOTWPackOpen", 100000, "TOTW", "NagaiInform1", "BalotelliInform1", "Cetnarski1Inform1")]
 	public void CardPackGivesItsCards(string button, int price, string pack, string card1, string card2, string card3)
@@ -90,6 +90,7 @@ public class PackAndBoostTests : SceneTest
 
 	[Theory]
 	[InlineData("SilverPackSystem", "SilverPack", 10000, 25, 1, "locelso1", "locelso1")]
+	[InlineData("SilverPackSystem", "SilverPack", 10000, 25, 16, "POR_silva1", "POR_silva1")]
 	[InlineData("GoldPackSystem", "GoldPack", 30000, 50, 44, "LewandowskiTOTG", "lewandowski3TOTG")]
 	[InlineData("HalloweenPackSystem", "HalloweenPack", 30000, 51, 42, "Costa1", "Costa1")]
 	[InlineData("XmasPackSystem", "XmasPack", 30000, 9, 1, "Hunter", "Hunter")]
@@ -99,6 +100,7 @@ public class PackAndBoostTests : SceneTest
 		scene.Click(shop + "." + pack + "Buy");
 		Assert.Equal(100000 - price, CardsFunction.coins);
 		Assert.True(On(shop + "." + pack));
+		Assert.False(On(shop + ".CannotBuyPack"));
 
 		scene.Click(shop + ".RestartScene");
 		Assert.True(On(shop + "." + pack));
@@ -125,27 +127,57 @@ public class PackAndBoostTests : SceneTest
 		scene.Click(shop + "." + pack + buy);
 		Assert.Equal(0, CardsFunction.coins + CardsFunction.points);
 		Assert.True(On(shop + "." + pack));
+		Assert.False(On(shop + ".CannotBuyPack"));
 
 		scene.Click(shop + "." + pack + "Sell");
 		Assert.Equal(refund, CardsFunction.coins);
 		Assert.False(On(shop + "." + pack));
 		Restart();
 		Assert.False(On(shop + "." + pack));
+		// With no pack held, selling pays nothing.
+		scene.Click(shop + "." + pack + "Sell");
+		Assert.Equal(refund, CardsFunction.coins);
 	}
 
-	[Fact]
-	public void ChampionsPackIsGivenSoldAndOpened()
+	void WinChampionsMatch()
 	{
+		CardsFunction.points = 50;
+		CardsFunction.overall = 96;
+		scene.Click("MatchScript.PlayFUTChampions");
+	}
+
+	[Theory]
+	[InlineData(1, "manotas1FUTChampions")]
+	[InlineData(9, "RonaldoTOTW1")]
+	[InlineData(10, "grosickiTOTW6")]
+	[InlineData(11, "ColcloughInform1")]
+	public void ChampionsPackIsGivenForAWinSoldAndOpened(int draw, string card)
+	{
+		WinChampionsMatch();
 		scene.Click("ChampionsPackSystem.ChampionsPackBuy");
+		Assert.False(On("ChampionsPackSystem.CannotBuyPack"));
+		Restart();
+		Assert.True(On("ChampionsPackSystem.ChampionsPack"));
 		scene.Click("ChampionsPackSystem.ChampionsPackSell");
-		Assert.Equal(30000, CardsFunction.coins);
+		Assert.Equal(31000, CardsFunction.coins);
 		Assert.False(On("ChampionsPackSystem.ChampionsPack"));
 
+		// One win gives one pack: no second pack, and nothing to sell.
 		scene.Click("ChampionsPackSystem.ChampionsPackBuy");
-		Draw(11, 1);
+		scene.Click("ChampionsPackSystem.ChampionsPackSell");
+		Assert.True(On("ChampionsPackSystem.CannotBuyPack"));
+		Assert.False(On("ChampionsPackSystem.ChampionsPack"));
+		Assert.Equal(31000, CardsFunction.coins);
+
+		WinChampionsMatch();
+		scene.Click("ChampionsPackSystem.ChampionsPackBuy");
+		Draw(12, draw);
 		scene.Click("ChampionsPackSystem.ChampionsPackOpen");
 		Assert.False(On("ChampionsPackSystem.ChampionsPack"));
-		Assert.True(On("ChampionsPackSystem.manotas1FUTChampions"));
-		Assert.Equal(1, PlayerPrefs.GetInt("manotas1FUTChampions"));
+		foreach (var shown in new[] { "manotas1FUTChampions", "RonaldoTOTW1", "grosickiTOTW6", "ColcloughInform1" })
+		{
+			Assert.Equal(shown == card, On("ChampionsPackSystem." + shown));
+			Assert.Equal(shown == card ? 1 : 0, PlayerPrefs.GetInt(shown));
+		}
 	}
 }

@@ -28,8 +28,12 @@ public class SavingTests : SceneTest
 	public void DataLoadingReadsTheSavedCardsEveryFrame()
 	{
 		PlayerPrefs.SetInt("zapata1", 1);
+		PlayerPrefs.SetInt("POR_silva1", 1);
 		scene.Frame();
 		Assert.Equal(1, Colombia.zapata1);
+		// Portugal's and Brazil's silva1 are two cards with a key each.
+		Assert.Equal(1, Portugal.silva1);
+		Assert.Equal(0, Brazil.silva1);
 	}
 
 	[Fact]
