@@ -111,8 +111,8 @@ public class Argentina : MonoBehaviour
 	
 	
 	/// <summary>
-	/// Selling refunds the full 3000 buy price. It clears the selected card and overall whichever
-	/// card was active, and saves overall as 0.
+	/// Selling refunds the full 3000 buy price. When this card is the selected one, it clears and
+	/// saves the selection and overall.
 	/// </summary>
 	public void Arg_arrigo1Sell(){
 		if (arrigo1 == 1) {
@@ -121,9 +121,12 @@ public class Argentina : MonoBehaviour
 			CardsFunction.coins += 3000;		
 			arrigo1Have.SetActive(false);
 			arrigo1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 25) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -158,9 +161,12 @@ public class Argentina : MonoBehaviour
 			CardsFunction.coins += 6000;		
 			locelso1Have.SetActive(false);
 			locelso1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 26) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -195,9 +201,12 @@ public class Argentina : MonoBehaviour
 			CardsFunction.coins += 99000;		
 			aguero1Have.SetActive(false);
 			aguero1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 27) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -238,9 +247,12 @@ public class Argentina : MonoBehaviour
 			CardsFunction.coins += 1000000;		
 			messi1Have.SetActive(false);
 			messi1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 28) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 }

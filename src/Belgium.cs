@@ -107,8 +107,8 @@ public class Belgium : MonoBehaviour
 	
 	
 	/// <summary>
-	/// Refunds the full price. It always resets the selected card and overall to 0, even if a
-	/// different card was the active one.
+	/// Refunds the full price. It resets the selected card and overall to 0 only when this card is
+	/// the active one.
 	/// </summary>
 	public void Bel_bastien1Sell(){
 		if (bastien1 == 1) {
@@ -117,9 +117,12 @@ public class Belgium : MonoBehaviour
 			CardsFunction.coins += 3000;		
 			bastien1Have.SetActive(false);
 			bastien1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 37) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -154,9 +157,12 @@ public class Belgium : MonoBehaviour
 			CardsFunction.coins += 6000;		
 			bakkali1Have.SetActive(false);
 			bakkali1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 38) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -191,9 +197,12 @@ public class Belgium : MonoBehaviour
 			CardsFunction.coins += 100000;		
 			debruyne1Have.SetActive(false);
 			debruyne1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 39) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -232,9 +241,12 @@ public class Belgium : MonoBehaviour
 			CardsFunction.coins += 500000;		
 			hazard1Have.SetActive(false);
 			hazard1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 40) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 }

@@ -104,8 +104,8 @@ public class Brazil : MonoBehaviour
 	
 	
 	/// <summary>
-	/// Refunds the full 1000. It then clears the selection and overall regardless of which card was
-	/// selected, and saves overall as 0.
+	/// Refunds the full 1000. If this card was selected, it then clears the selection and overall
+	/// and saves both as 0.
 	/// </summary>
 	public void Bra_bernardo1Sell(){
 		if (bernardo1 == 1) {
@@ -114,9 +114,12 @@ public class Brazil : MonoBehaviour
 			CardsFunction.coins += 1000;		
 			bernardo1Have.SetActive(false);
 			bernardo1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 33) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -151,9 +154,12 @@ public class Brazil : MonoBehaviour
 			CardsFunction.coins += 6000;		
 			silva1Have.SetActive(false);
 			silva1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 34) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -188,9 +194,12 @@ public class Brazil : MonoBehaviour
 			CardsFunction.coins += 67000;		
 			jonas1Have.SetActive(false);
 			jonas1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 35) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -231,9 +240,12 @@ public class Brazil : MonoBehaviour
 			CardsFunction.coins += 1000000;		
 			neymar1Have.SetActive(false);
 			neymar1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 36) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 }

@@ -131,8 +131,8 @@ public static int lewy1;
 	}
 
 	/// <summary>
-	/// The sale refunds the full price. It clears the selection in memory only, because CardSelect
-	/// is not saved here. It also sets overall to 0, even if a different card was selected.
+	/// The sale refunds the full price. When this card is the selected one, it clears the selection
+	/// and sets overall to 0, and saves both.
 	/// </summary>
 	public void buksa1Sell() //sell card
 	{
@@ -142,9 +142,12 @@ public static int lewy1;
 				coins = coins + 1500;
 			buksa1Have.SetActive(false);
 			buksa1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-				overall = 0;
-			PlayerPrefs.SetInt ("overall", overall);
+			if (PlayerDatabase.CardSelect == 1) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+					overall = 0;
+				PlayerPrefs.SetInt ("overall", overall);
+			}
 		}
 	}	
  
@@ -185,9 +188,12 @@ public static int lewy1;
 				coins = coins + 6000;
 			sobiech1Have.SetActive(false);
 			sobiech1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-				overall = 0;
-			PlayerPrefs.SetInt ("overall", overall);
+			if (PlayerDatabase.CardSelect == 2) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+					overall = 0;
+				PlayerPrefs.SetInt ("overall", overall);
+			}
 			}	
 		}
  
@@ -224,9 +230,12 @@ public static int lewy1;
 				coins = coins + 8000;
 			milik1Have.SetActive(false);
 			milik1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-				overall = 0;
-			PlayerPrefs.SetInt ("overall", overall);
+			if (PlayerDatabase.CardSelect == 3) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+					overall = 0;
+				PlayerPrefs.SetInt ("overall", overall);
+			}
 			}	
 	}
 
@@ -258,8 +267,7 @@ public static int lewy1;
 
 
 	/// <summary>
-	/// Refunds 200000. The unsaved selection reset and setting overall to 0 match the other sell
-	/// methods.
+	/// Refunds 200000. The selection reset and setting overall to 0 match the other sell methods.
 	/// </summary>
 	public void lewy1Sell()
 	{
@@ -269,9 +277,12 @@ public static int lewy1;
 				coins = coins + 200000;
 			lewy1Have.SetActive(false);
 			lewy1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-				overall = 0;
-			PlayerPrefs.SetInt ("overall", overall);
+			if (PlayerDatabase.CardSelect == 4) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
+					overall = 0;
+				PlayerPrefs.SetInt ("overall", overall);
+			}
 			}	
 	}
 }

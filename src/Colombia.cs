@@ -149,11 +149,15 @@ public class Colombia : MonoBehaviour
 				
 				guerra1Have.SetActive(false);
 				guerra1NoHave.SetActive(true);
-				// The selection is cleared to 0 whichever card was selected. Overall is reset and
-				// saved as well.
-				PlayerDatabase.CardSelect = 0;
+				// The selection is cleared to 0 if it was this card. Overall is reset and saved as
+				// well.
+				if ( PlayerDatabase.CardSelect == 45)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -202,9 +206,13 @@ public class Colombia : MonoBehaviour
 				
 				zuniga1Have.SetActive(false);
 				zuniga1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 46)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -254,8 +262,12 @@ public class Colombia : MonoBehaviour
 				
 				zapata1Have.SetActive(false);
 				zapata1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				if ( PlayerDatabase.CardSelect == 47)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -307,9 +319,13 @@ public class Colombia : MonoBehaviour
 				
 				rodriguez1Have.SetActive(false);
 				rodriguez1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 48)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	

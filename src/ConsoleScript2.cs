@@ -329,8 +329,8 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Refunds the full 500000 price. Whichever card was equipped is cleared, and overall is reset
-	/// to 0 and saved.
+	/// Refunds the full 500000 price. If this card was equipped, it is cleared, and overall is reset
+	/// to 0; both are saved.
 	/// </summary>
 	public virtual void Halloween1Sell()
 	{
@@ -340,11 +340,13 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("Halloween1", HalloweenCards.Halloween1);
 			CardsFunction.coins = (CardsFunction.coins + 500000);
 			this.Halloween1Have.SetActive(false);
-			// CardSelect is zeroed in memory only; the saved "CardSelect" key keeps its previous
-			// value until the next Select call writes it.
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 3000))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -362,7 +364,7 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 
 	/// <summary>
 	/// Refunds 50000 coins. Like every Sell here, it also clears the equipped card and the overall
-	/// value.
+	/// value when this card is the equipped one.
 	/// </summary>
 	public virtual void Costa1Sell()
 	{
@@ -372,9 +374,13 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("Costa1", HalloweenCards.Costa1);
 			CardsFunction.coins = (CardsFunction.coins + 50000);
 			this.Costa1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 3001))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -395,9 +401,13 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("Pirlo1", HalloweenCards.Pirlo1);
 			CardsFunction.coins = (CardsFunction.coins + 50000);
 			this.Pirlo1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 3002))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -418,9 +428,13 @@ public class HalloweenCards : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("Mor1", HalloweenCards.Mor1);
 			CardsFunction.coins = (CardsFunction.coins + 50000);
 			this.Mor1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 3003))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -543,9 +557,13 @@ public class Movember : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("sinclair1", Movember.sinclair1);
 			CardsFunction.coins = (CardsFunction.coins + 400);
 			this.sinclair1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7000))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -584,9 +602,13 @@ public class Movember : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("lacazzet1", Movember.lacazzet1);
 			CardsFunction.coins = (CardsFunction.coins + 3500);
 			this.lacazzet1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7001))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -625,9 +647,13 @@ public class Movember : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("ibrahimovic1", Movember.ibrahimovic1);
 			CardsFunction.coins = (CardsFunction.coins + 8300);
 			this.ibrahimovic1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7002))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -666,9 +692,13 @@ public class Movember : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("jedinak1", Movember.jedinak1);
 			CardsFunction.coins = (CardsFunction.coins + 200000);
 			this.jedinak1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7003))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -758,9 +788,13 @@ public class Movember2 : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("donovanMovember", Movember2.donovanMovember);
 			CardsFunction.coins = (CardsFunction.coins + 400);
 			this.donovanMovemberHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7004))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -799,9 +833,13 @@ public class Movember2 : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("klichMovember", Movember2.klichMovember);
 			CardsFunction.coins = (CardsFunction.coins + 3500);
 			this.klichMovemberHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 7005))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -879,7 +917,7 @@ public class STPatrick : UnityEngine.MonoBehaviour
 
 	/// <summary>
 	/// Selling returns nothing: coins change by 0 and points are not given back. The marker is
-	/// hidden, the equipped card is cleared and overall is reset.
+	/// hidden and, if it was the equipped card, the selection is cleared and overall is reset.
 	/// </summary>
 	public virtual void WaltersSTPatrickSell()
 	{
@@ -889,9 +927,13 @@ public class STPatrick : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("WaltersSTPatrick", STPatrick.WaltersSTPatrick);
 			CardsFunction.coins = (CardsFunction.coins + 0);
 			this.WaltersSTPatrickHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 30006))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 			this.WaltersSTPatrickHave.SetActive(false);
 		}
 	}
@@ -969,7 +1011,7 @@ public class Inform1 : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Unequips whatever card is selected, not only this one, and resets overall to 0.
+	/// Unequips this card if it is the selected one, and then resets overall to 0.
 	/// </summary>
 	public virtual void BalotelliInform1Sell()
 	{
@@ -979,9 +1021,13 @@ public class Inform1 : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("BalotelliInform1", Inform1.BalotelliInform1);
 			CardsFunction.coins = (CardsFunction.coins + 10000);
 			this.BalotelliInform1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 2000))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -1002,9 +1048,13 @@ public class Inform1 : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("Cetnarski1Inform1", Inform1.Cetnarski1Inform1);
 			CardsFunction.coins = (CardsFunction.coins + 10000);
 			this.Cetnarski1Inform1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 2002))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -1025,9 +1075,13 @@ public class Inform1 : UnityEngine.MonoBehaviour
 			UnityEngine.PlayerPrefs.SetInt("NagaiInform1", Inform1.NagaiInform1);
 			CardsFunction.coins = (CardsFunction.coins + 10000);
 			this.NagaiInform1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if ((PlayerDatabase.CardSelect == 2003))
+			{
+				PlayerDatabase.CardSelect = 0;
+				UnityEngine.PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				UnityEngine.PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 

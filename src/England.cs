@@ -129,12 +129,14 @@ public class England : MonoBehaviour
 			
 			walker1Have.SetActive (false);
 			walker1NoHave.SetActive (true);
-			// Selling any England card clears the selection and zeroes the saved overall, even if
-			// another card was selected.
-			PlayerDatabase.CardSelect = 0;
+			// Selling the selected England card clears the selection and zeroes the saved overall.
+			if (PlayerDatabase.CardSelect == 9) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -187,9 +189,13 @@ public class England : MonoBehaviour
 				
 				rooney1Have.SetActive(false);
 				rooney1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 12)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -239,9 +245,13 @@ public class England : MonoBehaviour
 				
 				young1Have.SetActive(false);
 				young1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 11)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -290,9 +300,13 @@ public class England : MonoBehaviour
 			
 			thorne1Have.SetActive(false);
 			thorne1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
+			if ( PlayerDatabase.CardSelect == 10)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+			}
 		}
 	}
 	

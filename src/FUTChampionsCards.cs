@@ -75,9 +75,13 @@ public class FUTChampionsCards : MonoBehaviour
 			PlayerPrefs.SetInt("manotas1FUTChampions", manotas1FUTChampions);
 			CardsFunction.coins += 500000;
 			manotas1FUTChampionsHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 1000)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -91,7 +95,8 @@ public class FUTChampionsCards : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Selling refunds 50000 coins, then resets the selection and saves a rating of 0.
+	/// Selling refunds 50000 coins, then, if it was selected, resets the selection and saves a rating
+	/// of 0.
 	/// </summary>
 	public virtual void  gayle1FUTChampionsSell ()
 	{
@@ -101,9 +106,13 @@ public class FUTChampionsCards : MonoBehaviour
 			PlayerPrefs.SetInt("gayle1FUTChampions", gayle1FUTChampions);
 			CardsFunction.coins += 50000;
 			gayle1FUTChampionsHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 1001)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -128,9 +137,13 @@ public class FUTChampionsCards : MonoBehaviour
 			PlayerPrefs.SetInt("ronaldo1FUTChampions", ronaldo1FUTChampions);
 			CardsFunction.coins += 50000;
 			ronaldo1FUTChampionsHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 1002)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 

@@ -130,12 +130,15 @@ public class France : MonoBehaviour
 			
 			pogba1Have.SetActive (false);
 			pogba1NoHave.SetActive (true);
-			// The current selection is dropped even when it belongs to another card. Overall is
-			// zeroed and saved along with it.
-			PlayerDatabase.CardSelect = 0;
+			// The current selection is dropped when it is this card. Overall is zeroed and saved
+			// along with it.
+			if (PlayerDatabase.CardSelect == 20) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -188,9 +191,13 @@ public class France : MonoBehaviour
 				
 				raveloson1Have.SetActive(false);
 				raveloson1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 17)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -243,9 +250,13 @@ public class France : MonoBehaviour
 				
 				privat1Have.SetActive(false);
 				privat1NoHave.SetActive(true);
-				PlayerDatabase.CardSelect = 0;
+				if ( PlayerDatabase.CardSelect == 18)
+				{
+					PlayerDatabase.CardSelect = 0;
+					PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 				
-				CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+					CardsFunction.overall = 0;PlayerPrefs.SetInt("overall",CardsFunction.overall);
+				}
 				}
 	}
 	
@@ -293,10 +304,13 @@ public class France : MonoBehaviour
 			
 			payet1Have.SetActive (false);
 			payet1NoHave.SetActive (true);
-			PlayerDatabase.CardSelect = 0;
+			if (PlayerDatabase.CardSelect == 19) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	

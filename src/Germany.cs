@@ -125,11 +125,14 @@ public class Germany : MonoBehaviour
 			
 			trybull1Have.SetActive (false);
 			trybull1NoHave.SetActive (true);
-			// Any Germany sale clears the selection to 0 and zeroes the saved overall.
-			PlayerDatabase.CardSelect = 0;
+			// Selling the selected card clears the selection to 0 and zeroes the saved overall.
+			if (PlayerDatabase.CardSelect == 5) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -174,10 +177,13 @@ public class Germany : MonoBehaviour
 			
 			kimmich1Have.SetActive (false);
 			kimmich1NoHave.SetActive (true);
-			PlayerDatabase.CardSelect = 0;
+			if (PlayerDatabase.CardSelect == 6) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -222,10 +228,13 @@ public class Germany : MonoBehaviour
 			
 			muller1Have.SetActive (false);
 			muller1NoHave.SetActive (true);
-			PlayerDatabase.CardSelect = 0;
+			if (PlayerDatabase.CardSelect == 7) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	
@@ -273,10 +282,13 @@ public class Germany : MonoBehaviour
 			
 			reus1Have.SetActive (false);
 			reus1NoHave.SetActive (true);
-			PlayerDatabase.CardSelect = 0;
+			if (PlayerDatabase.CardSelect == 8) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt ("CardSelect", PlayerDatabase.CardSelect);
 			
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt ("overall", CardsFunction.overall);
+			}
 		}
 	}
 	

@@ -80,8 +80,8 @@ public class Inform2 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Selling clears both the chosen card and the rating, whatever card was active. The rating of
-	/// 0 is saved to PlayerPrefs.
+	/// Selling the chosen card clears both the choice and the rating, and saves them to
+	/// PlayerPrefs.
 	/// </summary>
 	public virtual void  RonaldoTOTW1Sell ()
 	{
@@ -91,9 +91,13 @@ public class Inform2 : MonoBehaviour
 			PlayerPrefs.SetInt("RonaldoTOTW1", RonaldoTOTW1);
 			CardsFunction.coins += 13000000;
 			RonaldoTOTW1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2004)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -128,9 +132,13 @@ public class Inform2 : MonoBehaviour
 			PlayerPrefs.SetInt("donnarummaTOTW6", donnarummaTOTW6);
 			CardsFunction.coins += 4000000;
 			donnarummaTOTW6Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2005)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -167,9 +175,13 @@ public class Inform2 : MonoBehaviour
 			PlayerPrefs.SetInt("grosickiTOTW6", grosickiTOTW6);
 			CardsFunction.coins += 4000000;
 			grosickiTOTW6Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2006)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -212,9 +224,13 @@ public class Inform2 : MonoBehaviour
 			PlayerPrefs.SetInt("sanchez1TOTW7", sanchez1TOTW7);
 			CardsFunction.coins += 4000000;
 			sanchez1TOTW7Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2007)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 

@@ -73,8 +73,8 @@ public class Inform3 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The refund here is 1000000 coins, not the 5000000 purchase price. Selling also resets the
-	/// selection and the saved rating to 0.
+	/// The refund here is 1000000 coins, not the 5000000 purchase price. Selling the selected card
+	/// also resets the selection and the saved rating to 0.
 	/// </summary>
 	public virtual void  aubameyangTOTW8Sell ()
 	{
@@ -84,9 +84,13 @@ public class Inform3 : MonoBehaviour
 			PlayerPrefs.SetInt("aubameyangTOTW8", aubameyangTOTW8);
 			CardsFunction.coins += 1000000;
 			aubameyangTOTW8Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2008)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -126,9 +130,13 @@ public class Inform3 : MonoBehaviour
 			PlayerPrefs.SetInt("baleTOTW8", baleTOTW8);
 			CardsFunction.coins += 1000000;
 			baleTOTW8Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2009)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -164,9 +172,13 @@ public class Inform3 : MonoBehaviour
 			PlayerPrefs.SetInt("quaresmaTOTW9", quaresmaTOTW9);
 			CardsFunction.coins += 5000000;
 			quaresmaTOTW9Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2011)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -209,9 +221,13 @@ public class Inform3 : MonoBehaviour
 			PlayerPrefs.SetInt("NeymarTOTW9", NeymarTOTW9);
 			CardsFunction.coins += 4000000;
 			NeymarTOTW9Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2012)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 

@@ -55,7 +55,8 @@ public class Inform4 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The refund is 1000000 coins, not points. The selection and the saved rating are reset to 0.
+	/// The refund is 1000000 coins, not points. The selection, if it is this card, and the saved
+	/// rating are reset to 0.
 	/// </summary>
 	public virtual void  ronaldoTOTW10Sell ()
 	{
@@ -65,9 +66,13 @@ public class Inform4 : MonoBehaviour
 			PlayerPrefs.SetInt("ronaldoTOTW10", ronaldoTOTW10);
 			CardsFunction.coins += 1000000;
 			ronaldoTOTW10Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 2010)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 

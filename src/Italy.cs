@@ -113,8 +113,8 @@ public class Italy : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Selling refunds the full 2800. It clears the selected card and overall even when another
-	/// card was selected, so any sale leaves no card picked.
+	/// Selling refunds the full 2800. When this card is the selected one, it clears the selection
+	/// and overall, so no sold card stays picked.
 	/// </summary>
 	public virtual void Ita_dimarco1Sell() {
 		if (dimarco1 == 1) {
@@ -123,11 +123,12 @@ public class Italy : MonoBehaviour {
 			CardsFunction.coins += 2800;
 			dimarco1Have.SetActive(false);
 			dimarco1NoHave.SetActive(true);
-			// CardSelect is reset in memory only; "CardSelect" in PlayerPrefs keeps its old value
-			// until the next select, unlike overall, which is saved at once.
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 29) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -160,9 +161,12 @@ public class Italy : MonoBehaviour {
 			CardsFunction.coins += 6000;
 			masina1Have.SetActive(false);
 			masina1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 30) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -194,9 +198,12 @@ public class Italy : MonoBehaviour {
 			CardsFunction.coins += 65000;
 			totti1Have.SetActive(false);
 			totti1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 31) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -228,9 +235,12 @@ public class Italy : MonoBehaviour {
 			CardsFunction.coins += 88000;
 			marchisio1Have.SetActive(false);
 			marchisio1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 32) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 }

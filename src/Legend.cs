@@ -77,7 +77,7 @@ public class Legend : MonoBehaviour
 	
 	/// <summary>
 	/// The full purchase price of 20000000 coins is refunded. The selection and the saved rating
-	/// are set to 0.
+	/// are set to 0 if this card is the selected one.
 	/// </summary>
 	public virtual void  Pele1Sell ()
 	{
@@ -87,9 +87,13 @@ public class Legend : MonoBehaviour
 			PlayerPrefs.SetInt("Pele1", Pele1);
 			CardsFunction.coins += 20000000;
 			Pele1Have.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 6000)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -131,9 +135,13 @@ public class Legend : MonoBehaviour
 			PlayerPrefs.SetInt("GiggsLegend", GiggsLegend);
 			CardsFunction.coins += 15000000;
 			GiggsLegendHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 6001)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -174,9 +182,13 @@ public class Legend : MonoBehaviour
 			PlayerPrefs.SetInt("PuyolLegend", PuyolLegend);
 			CardsFunction.coins += 18000000;
 			PuyolLegendHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 6002)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 
@@ -213,7 +225,7 @@ public class Legend : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Selling resets the selection and the rating even when a different card was the active one.
+	/// Selling resets the selection and the rating when this card is the active one.
 	/// </summary>
 	public virtual void  DelPieroLegendSell ()
 	{
@@ -223,9 +235,13 @@ public class Legend : MonoBehaviour
 			PlayerPrefs.SetInt("DelPieroLegend", DelPieroLegend);
 			CardsFunction.coins += 18200000;
 			DelPieroLegendHave.SetActive(false);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if(PlayerDatabase.CardSelect == 6003)
+			{
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}
 	}
 	

@@ -109,8 +109,8 @@ public class Netherlands : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Full refund of 200. CardSelect and overall are cleared whatever card was selected, and only
-	/// overall is written back to PlayerPrefs.
+	/// Full refund of 200. If this card was selected, CardSelect and overall are cleared and written
+	/// back to PlayerPrefs.
 	/// </summary>
 	public virtual void Net_werkhoven1Sell() {
 		if (werkhoven1 == 1) {
@@ -119,9 +119,12 @@ public class Netherlands : MonoBehaviour {
 			CardsFunction.coins += 200;
 			werkhoven1Have.SetActive(false);
 			werkhoven1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 41) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -153,9 +156,12 @@ public class Netherlands : MonoBehaviour {
 			CardsFunction.coins += 2000;
 			gladon1Have.SetActive(false);
 			gladon1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 42) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -187,9 +193,12 @@ public class Netherlands : MonoBehaviour {
 			CardsFunction.coins += 8000;
 			vilhena1Have.SetActive(false);
 			vilhena1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 43) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -216,8 +225,8 @@ public class Netherlands : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// A sale zeroes overall in both memory and PlayerPrefs, so a later read of "overall" sees 0
-	/// until something recomputes it.
+	/// A sale of the selected card zeroes overall in both memory and PlayerPrefs, so a later read of
+	/// "overall" sees 0 until something recomputes it.
 	/// </summary>
 	public virtual void Net_robben1Sell() {
 		if (robben1 == 1) {
@@ -226,9 +235,12 @@ public class Netherlands : MonoBehaviour {
 			CardsFunction.coins += 250000;
 			robben1Have.SetActive(false);
 			robben1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 44) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 }

@@ -107,8 +107,8 @@ public class Spain : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Full 120000 refund. It always clears CardSelect and overall, even when the sold card was not
-	/// the selected one, and saves only overall.
+	/// Full 120000 refund. When the sold card is the selected one, it clears CardSelect and overall
+	/// and saves both.
 	/// </summary>
 	public virtual void Eng_Iniesta1Sell() {
 		if (Iniesta1 == 1) {
@@ -117,9 +117,12 @@ public class Spain : MonoBehaviour {
 			CardsFunction.coins += 120000;
 			Iniesta1Have.SetActive(false);
 			Iniesta1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 16) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -152,9 +155,12 @@ public class Spain : MonoBehaviour {
 			CardsFunction.coins += 1000;
 			Nunez1Have.SetActive(false);
 			Nunez1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 13) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -186,9 +192,12 @@ public class Spain : MonoBehaviour {
 			CardsFunction.coins += 4000;
 			Garcia1Have.SetActive(false);
 			Garcia1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 14) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 	
@@ -221,9 +230,12 @@ public class Spain : MonoBehaviour {
 			CardsFunction.coins += 80000;
 			Alonso1Have.SetActive(false);
 			Alonso1NoHave.SetActive(true);
-			PlayerDatabase.CardSelect = 0;
-			CardsFunction.overall = 0;
-			PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			if (PlayerDatabase.CardSelect == 15) {
+				PlayerDatabase.CardSelect = 0;
+				PlayerPrefs.SetInt("CardSelect", PlayerDatabase.CardSelect);
+				CardsFunction.overall = 0;
+				PlayerPrefs.SetInt("overall", CardsFunction.overall);
+			}
 		}	
 	}
 }

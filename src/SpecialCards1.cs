@@ -68,8 +68,8 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 }
 }
 /// <summary>
-/// Selling pays 10000 coins and clears the selection and overall even when another card was the
-/// selected one.
+/// Selling pays 10000 coins and clears the selection and overall when this card was the selected
+/// one.
 /// </summary>
 public  void  mivarix1Sell  ()  {
 if (mivarix1 == 1) {
@@ -77,10 +77,12 @@ mivarix1 = 0;
 PlayerPrefs.SetInt("mivarix1",mivarix1);
 CardsFunction.coins += 10000;
 mivarix1Have.SetActive(false);
-// CardSelect is cleared in memory but not written to PlayerPrefs, while overall is written as 0.
+if (PlayerDatabase.CardSelect == 900) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 mivarix1Have.SetActive(false);
 }
 }
@@ -108,9 +110,12 @@ ColcloughInform1 = 0;
 PlayerPrefs.SetInt("ColcloughInform1",ColcloughInform1);
 CardsFunction.coins += 10000;
 ColcloughInform1Have.SetActive(false);
+if (PlayerDatabase.CardSelect == 2001) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 /// <summary>
@@ -140,9 +145,12 @@ PogbaOTW = 0;
 PlayerPrefs.SetInt("PogbaOTW",PogbaOTW);
 CardsFunction.coins += 1000000;
 PogbaOTWHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 901) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 /// <summary>
@@ -172,9 +180,12 @@ Hunter = 0;
 PlayerPrefs.SetInt("Hunter",Hunter);
 CardsFunction.coins += 100000;
 HunterHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 902) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 }

@@ -51,7 +51,8 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 		}
 	}
 	/// <summary>
-	/// Sells back for 400000 coins, then clears CardSelect in memory and saves overall as 0.
+	/// Sells back for 400000 coins, then, if it was selected, clears CardSelect and overall and saves
+	/// both.
 	/// </summary>
 	public  void  aduriz1MOTMSell  ()  {
 if (aduriz1MOTM == 1) {
@@ -59,9 +60,12 @@ aduriz1MOTM = 0;
 PlayerPrefs.SetInt("aduriz1MOTM",aduriz1MOTM);
 CardsFunction.coins += 400000;
 aduriz1MOTMHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 903) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 	/// <summary>
@@ -86,8 +90,8 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 		}
 	}
 	/// <summary>
-	/// Sells for 1000000 coins; CardSelect is reset to 0 without being saved, unlike Select, which
-	/// does save it.
+	/// Sells for 1000000 coins; if it was selected, CardSelect is reset to 0 and saved, as Select
+	/// saves it.
 	/// </summary>
 	public  void  milik2OTWSell  ()  {
 if (milik2OTW == 1) {
@@ -95,9 +99,12 @@ milik2OTW = 0;
 PlayerPrefs.SetInt("milik2OTW",milik2OTW);
 CardsFunction.coins += 1000000;
 milik2OTWHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 990) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 	/// <summary>
@@ -127,9 +134,12 @@ machado1Hero = 0;
 PlayerPrefs.SetInt("machado1Hero",machado1Hero);
 CardsFunction.coins += 1000000;
 machado1HeroHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 991) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 }

@@ -60,7 +60,7 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 }
 }
 /// <summary>
-/// Sells for 10000 coins and resets the selection and overall whichever card was selected.
+/// Sells for 10000 coins and resets the selection and overall when this card was selected.
 /// </summary>
 public  void  lewandowski3TOTGSell  ()  {
 if (lewandowski3TOTG == 1) {
@@ -68,9 +68,12 @@ lewandowski3TOTG = 0;
 PlayerPrefs.SetInt("lewandowski3TOTG",lewandowski3TOTG);
 CardsFunction.coins += 10000;
 lewandowski3TOTGHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 992) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 lewandowski3TOTGHave.SetActive(false);
 }
 }
@@ -101,9 +104,12 @@ Messi3TOTG = 0;
 PlayerPrefs.SetInt("Messi3TOTG",Messi3TOTG);
 CardsFunction.coins += 10000;
 Messi3TOTGHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 993) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 /// <summary>
@@ -133,9 +139,12 @@ Griezmann3TOTG = 0;
 PlayerPrefs.SetInt("Griezmann3TOTG",Griezmann3TOTG);
 CardsFunction.coins += 1000000;
 Griezmann3TOTGHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 994) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 }

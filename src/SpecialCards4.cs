@@ -63,8 +63,8 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 }
 }
 /// <summary>
-/// Sells back for only 10000 coins against a 999 point price. CardSelect is reset in memory only,
-/// while overall is saved as 0.
+/// Sells back for only 10000 coins against a 999 point price. If it was selected, CardSelect and
+/// overall are reset and saved as 0.
 /// </summary>
 public  void  ronaldoTOTYSell  ()  {
 if (ronaldoTOTY == 1) {
@@ -72,9 +72,12 @@ ronaldoTOTY = 0;
 PlayerPrefs.SetInt("ronaldoTOTY",ronaldoTOTY);
 CardsFunction.coins += 10000;
 ronaldoTOTYHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 20001) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 ronaldoTOTYHave.SetActive(false);
 }
 }
@@ -105,9 +108,12 @@ messiTOTY = 0;
 PlayerPrefs.SetInt("messiTOTY",messiTOTY);
 CardsFunction.coins += 10000;
 messiTOTYHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 20002) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 /// <summary>
@@ -137,9 +143,12 @@ ramosTOTY = 0;
 PlayerPrefs.SetInt("ramosTOTY",ramosTOTY);
 CardsFunction.coins += 1000000;
 ramosTOTYHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 20003) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 /// <summary>
@@ -169,9 +178,12 @@ fajrIMOTM = 0;
 PlayerPrefs.SetInt("fajrIMOTM",fajrIMOTM);
 CardsFunction.coins += 1000000;
 fajrIMOTMHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 20004) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 }
 }
 }

@@ -42,8 +42,8 @@ PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 }
 }
 /// <summary>
-/// Selling gives no coins back; it only drops ownership, clears CardSelect in memory and saves
-/// overall as 0.
+/// Selling gives no coins back; it only drops ownership and, if it was selected, clears CardSelect
+/// and overall and saves both as 0.
 /// </summary>
 public  void  IXBEROSell  ()  {
 if (IXBERO == 1) {
@@ -51,9 +51,12 @@ IXBERO = 0;
 PlayerPrefs.SetInt("IXBERO",IXBERO);
 CardsFunction.coins += 0;
 IXBEROHave.SetActive(false);
+if (PlayerDatabase.CardSelect == 20005) {
 PlayerDatabase.CardSelect = 0;
+PlayerPrefs.SetInt("CardSelect",PlayerDatabase.CardSelect);
 CardsFunction.overall = 0;
 PlayerPrefs.SetInt("overall",CardsFunction.overall);
+}
 IXBEROHave.SetActive(false);
 }
 }

@@ -28,6 +28,15 @@ public abstract class SceneTest
 		scene = new Scene();
 	}
 
+	/// <summary>
+	/// Stops the scene's autosave, as in the second between two saves, so that only what a click
+	/// saves itself is kept over a reload.
+	/// </summary>
+	protected void StopAutosave()
+	{
+		scene.Get<DataSystem>().coroutines.Clear();
+	}
+
 	protected bool On(string name)
 	{
 		return scene.Object(name).activeSelf;

@@ -30,6 +30,7 @@ public class ShopTests : SceneTest
 		Assert.Equal(id, PlayerPrefs.GetInt("CardSelect"));
 
 		CardsFunction.overall = 70;
+		StopAutosave();
 		scene.Click(button + "Sell");
 		Assert.Equal(price, CardsFunction.coins);
 		Assert.False(On(screen + "." + card + "Have"));
@@ -37,6 +38,8 @@ public class ShopTests : SceneTest
 		Assert.Equal(0, PlayerPrefs.GetInt(card));
 		Assert.Equal(0, PlayerDatabase.CardSelect);
 		Assert.Equal(0, PlayerPrefs.GetInt("overall"));
+		Restart();
+		Assert.Equal(0, PlayerDatabase.CardSelect);
 	}
 
 	[Theory]
@@ -76,10 +79,13 @@ public class ShopTests : SceneTest
 		scene.Click(button + "Select");
 		Assert.Equal(id, PlayerPrefs.GetInt("CardSelect"));
 
+		StopAutosave();
 		scene.Click(button + "Sell");
 		Assert.Equal(refund, CardsFunction.coins);
 		Assert.False(On(screen + "." + card + "Have"));
 		Assert.Equal(0, PlayerPrefs.GetInt(card));
+		Assert.Equal(0, PlayerDatabase.CardSelect);
+		Restart();
 		Assert.Equal(0, PlayerDatabase.CardSelect);
 	}
 
@@ -87,6 +93,7 @@ public class ShopTests : SceneTest
 	public void SelectedCardIsShownWithItsOverallAndAfterAReload()
 	{
 		PlayerPrefs.SetInt("buksa1", 1);
+		PlayerPrefs.SetInt("sobiech1", 1);
 		Restart();
 		scene.Click("CardsFunction.buksa1Select");
 		scene.Click("PlayerDatabase.ShowCards");
@@ -94,6 +101,11 @@ public class ShopTests : SceneTest
 		Assert.Equal(64, CardsFunction.overall);
 		Assert.Equal(64, PlayerPrefs.GetInt("overall"));
 		Assert.False(On("PlayerDatabase.CardSelectedInfo"));
+
+		// Selling another card keeps this one selected.
+		scene.Click("CardsFunction.sobiech1Sell");
+		Assert.Equal(1, PlayerPrefs.GetInt("CardSelect"));
+		Assert.Equal(64, PlayerPrefs.GetInt("overall"));
 
 		scene.Click("PlayerDatabase.CardSelectedRestart");
 		Assert.True(On("PlayerDatabase.CardSelectedInfo"));
